@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine: the scripts use nothing from it.
+namespace UnityEngine {}
